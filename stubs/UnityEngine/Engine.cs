@@ -50,7 +50,7 @@ namespace UnityStandIn
 		public static void Frame()
 		{
 			frame++;
-			now = frame * (double)step;
+			now = frame * 0.02;
 			if (loading != null && loading.allowSceneActivation)
 			{
 				AsyncOperation done = loading;
@@ -78,7 +78,7 @@ namespace UnityStandIn
 			foreach (Coroutine co in coroutines.ToArray())
 			{
 				if (!co.owner.gameObject.activeSelf) coroutines.Remove(co);
-				else if (co.frame < frame && now >= co.until - 1e-9 && (co.operation == null || co.operation.isDone)) Step(co);
+				else if (co.frame < frame && now >= co.until - 1e-6 && (co.operation == null || co.operation.isDone)) Step(co);
 			}
 			Message("LateUpdate");
 			foreach (AudioSource source in Components<AudioSource>()) source.Advance(step);
