@@ -192,7 +192,7 @@ public class LevelController : MonoBehaviour
                 // after the pause. Resuming without ever pausing first uses whatever
                 // backupVelocityY last held.
                 play3DScript.playerRigidbody.velocity = new Vector3(play3DScript.velocityX, backupVelocityY, 0f);
-                Timecontroller.enabled = true;
+                Timecontroller.enabled = !play3DScript.practice;
                 camaraAudio.Play();
                 backScript.enabled = true;
                 TItelligence.enabled = true;
