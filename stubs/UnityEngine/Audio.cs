@@ -5,12 +5,12 @@ using System.Numerics;
 
 namespace UnityEngine
 {
-	public enum FFTWindow { Rectangular, Hamming }
+	public enum FFTWindow { Hamming }
 
 	public class AudioClip : Object
 	{
 		float[] data;
-		public int frequency { get; private set; }
+		internal int frequency;
 
 		public float length { get { return data.Length / (float)frequency; } }
 
@@ -34,7 +34,7 @@ namespace UnityEngine
 		public bool mute, loop;
 		public bool isPlaying { get; private set; }
 		/// <summary>The play position in seconds.</summary>
-		public float time { get; private set; }
+		float time;
 
 		/// <summary>A new clip stops the source and starts from its beginning.</summary>
 		public AudioClip clip
@@ -59,7 +59,8 @@ namespace UnityEngine
 
 		/// <summary>
 		/// The magnitude spectrum of the clip from the play position: twice samples.Length samples,
-		/// windowed, through an FFT; zeros when nothing plays.
+		/// through the Hamming window (the one window there is here) and an FFT; zeros when nothing
+		/// plays.
 		/// </summary>
 		public void GetSpectrumData(float[] samples, int channel, FFTWindow window)
 		{
@@ -68,7 +69,7 @@ namespace UnityEngine
 			double[] signal = new double[samples.Length * 2];
 			int start = (int)(time * current.frequency);
 			for (int i = 0; i < signal.Length; i++) signal[i] = current.Sample(start + i);
-			if (window == FFTWindow.Hamming) signal = new FftSharp.Windows.Hamming().Apply(signal);
+			signal = new FftSharp.Windows.Hamming().Apply(signal);
 			Complex[] spectrum = FftSharp.FFT.Forward(signal);
 			double[] magnitude = FftSharp.FFT.Magnitude(spectrum);
 			for (int i = 0; i < samples.Length; i++) samples[i] = (float)magnitude[i];

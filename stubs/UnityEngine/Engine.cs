@@ -189,11 +189,11 @@ namespace UnityEngine
 		public static bool GetMouseButtonUp(int button) { return button == 0 && UnityStandIn.Engine.mouseUp; }
 	}
 
-	public class AsyncOperation : YieldInstruction
+	public class AsyncOperation
 	{
 		internal string scene;
 		public bool allowSceneActivation = true;
-		public bool isDone { get; internal set; }
+		internal bool isDone;
 		/// <summary>Held at 0.9 until the scene may be activated, as in the engine.</summary>
 		public float progress { get { return isDone ? 1f : 0.9f; } }
 	}

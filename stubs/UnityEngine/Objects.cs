@@ -96,9 +96,7 @@ namespace UnityEngine
 		internal AsyncOperation operation;
 	}
 
-	public class YieldInstruction { }
-
-	public class WaitForSeconds : YieldInstruction
+	public class WaitForSeconds
 	{
 		internal readonly float seconds;
 		public WaitForSeconds(float seconds) { this.seconds = seconds; }
@@ -114,13 +112,14 @@ namespace UnityEngine
 
 	public class RectTransform : Transform
 	{
-		public enum Axis { Horizontal, Vertical }
+		public enum Axis { Horizontal }
 		public Vector2 sizeDelta { get; set; }
 		public Vector2 anchoredPosition { get; set; }
 
+		/// <summary>With the anchors together, as here, the width is the size.</summary>
 		public void SetSizeWithCurrentAnchors(Axis axis, float size)
 		{
-			sizeDelta = axis == Axis.Horizontal ? new Vector2(size, sizeDelta.y) : new Vector2(sizeDelta.x, size);
+			sizeDelta = new Vector2(size, sizeDelta.y);
 		}
 	}
 }
