@@ -472,8 +472,9 @@ public class LevelController : MonoBehaviour
         // lost.
         TotalTime += Timecontroller.timeSpawn;
         playerEffects.SetActive(true);
-        // Resuming here sets the X speed to 7.9 and the Y speed to backupVelocityY, replacing the
-        // velocity set just above.
+        // Resuming here sets the X speed to 7.9 and the Y speed to 0, replacing the velocity set
+        // just above. The Y speed saved by an earlier pause is dropped first.
+        backupVelocityY = 0f;
         ChangeSelection(0);
         if(otherAnimator[0].isActiveAndEnabled)
         {

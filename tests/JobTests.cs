@@ -227,6 +227,9 @@ public class JobTests
 		Assert.True(level.Timecontroller.enabled && level.backScript.enabled && level.TItelligence.enabled);
 		Engine.Frame();
 		Assert.True(TestGame.X(level) > x);
+		TestGame.Die(level);
+		TestGame.RunUntil(level, () => level.AttemptCounter == 2);
+		Assert.Equal(0, play.playerRigidbody.velocity.y);
 	}
 
 	[Fact]
