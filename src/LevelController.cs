@@ -228,9 +228,9 @@ public class LevelController : MonoBehaviour
     {
        if(MenuBool == true)
         {
-            // Indices 1 to 6 are turned on here, but MenuSelection turns off indices 1 to 7. Both
-            // loops need at least 8 entries in UselessIcons.
-            for(int i=1;i<=6;i++)
+            // Indices 1 to 7 are turned on here, the same ones MenuSelection turns off. Both loops
+            // need at least 8 entries in UselessIcons.
+            for(int i=1;i<=7;i++)
             {
                 UselessIcons[i].SetActive(true);
             }
@@ -566,7 +566,7 @@ public class LevelController : MonoBehaviour
         CCHope.enabled = true;
         Tutorial.SetActive(true);
         CC1.enabled = false;
-        CC1.timePassed = 0f;
+        CCHope.timePassed = 0f;
         CC3.enabled = false;
         CC4.enabled = false;
         CC5.enabled = false;
