@@ -120,7 +120,7 @@ namespace UnityStandIn
 			}
 		}
 
-		static object Send(MonoBehaviour script, string name, params object[] args)
+		internal static object Send(MonoBehaviour script, string name, params object[] args)
 		{
 			(Type, string) key = (script.GetType(), name);
 			if (!messages.TryGetValue(key, out MethodInfo method))

@@ -2,7 +2,6 @@
 // that the game and its example call. No hierarchy or rotation: localPosition is position.
 using System.Collections;
 using System.Collections.Generic;
-using System.Reflection;
 using UnityStandIn;
 
 namespace UnityEngine
@@ -79,8 +78,7 @@ namespace UnityEngine
 
 		public Coroutine StartCoroutine(string methodName)
 		{
-			MethodInfo method = GetType().GetMethod(methodName, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-			return StartCoroutine((IEnumerator)method.Invoke(this, null));
+			return StartCoroutine((IEnumerator)Engine.Send(this, methodName));
 		}
 
 		public static void print(object message) { System.Console.WriteLine(message); }
