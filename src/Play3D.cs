@@ -274,7 +274,7 @@ public class Play3D : MonoBehaviour {
             // Rewinds the terrain clock to match the player's x. For example, x = 78.1 gives -3 +
             // 10 + 0.625 = 7.625.
             TerrainTimePractice = -3 + (transform.position.x / 7.81f) + 0.625f;
-            terrainController.timePassed = (TerrainTimePractice);
+            terrainController.timePassed = TerrainTimePractice;
 
             camara.GetComponent<AudioSource> ().PlayOneShot (deadClip);
             testing = true;

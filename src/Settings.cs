@@ -264,10 +264,10 @@ public class Settings : MonoBehaviour {
 		ShopC.Check();
 		ShopC.SelectSkin(ObscuredPrefs.GetInt("SkinSelected"));
 		for(int i=0; i<8; i++){			
-			NormalBar[i].rectTransform.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, ((ObscuredPrefs.GetFloat("percent"+i) * 330)/100));	
-			NormalText[i].text = ObscuredPrefs.GetFloat("percent"+(i)) + "%";
-			PracticeBar[i].rectTransform.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, ((ObscuredPrefs.GetFloat("percentP"+i) * 330)/100));	
-			PracticeText[i].text = ObscuredPrefs.GetFloat("percentP"+(i)) + "%";		
+			NormalBar[i].rectTransform.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (ObscuredPrefs.GetFloat("percent"+i) * 330)/100);	
+			NormalText[i].text = ObscuredPrefs.GetFloat("percent"+i) + "%";
+			PracticeBar[i].rectTransform.SetSizeWithCurrentAnchors(RectTransform.Axis.Horizontal, (ObscuredPrefs.GetFloat("percentP"+i) * 330)/100);	
+			PracticeText[i].text = ObscuredPrefs.GetFloat("percentP"+i) + "%";		
 			play3DScript.CheckSave=false;
 		}
 	}

@@ -33,7 +33,7 @@ public class Speed3D : MonoBehaviour {
         {
 
             // An idle cube is held at Objetivo every step while Play3D is enabled.
-            if (!move && transform.position != Objetivo && ((play3Dscript.enabled)))
+            if (!move && transform.position != Objetivo && play3Dscript.enabled)
             {
                 transform.position = Objetivo;
             }
