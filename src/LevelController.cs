@@ -460,8 +460,7 @@ public class LevelController : MonoBehaviour
         play3DScript.collision = true;
         player.GetComponent<Renderer>().enabled = true;
         player.GetComponent<Rigidbody>().velocity = new Vector3(8f, 0f, 0f);
-        // This works out to (-8, 1.2, 0).
-        player.transform.position = new Vector3(-8f, 4f - 2.8f, 0f);
+        player.transform.position = new Vector3(-8f, 1.2f, 0f);
         player.GetComponent<Collider>().enabled = true;
         TItelligence.timePassed = 0f;
         TItelligence.enabled = true;
